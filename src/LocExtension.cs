@@ -293,7 +293,7 @@ namespace SolteRa.Localization
                     }
                 }
 
-                if (aParameters != null && aParameters.Length > 0)
+                if (aParameters != null && Array.Exists(aParameters, aParameter => aParameter != null))
                 {
                     // Non-string resources and empty text are not run through string.Format, so
                     // parameters are ignored for them.
