@@ -20,7 +20,7 @@ namespace SolteRa.Localization.Tests
         }
 
         [Fact]
-        public void Parameters_GoIntoTheText_AndFormatIsSkipped()
+        public void Parameters_SkipTheFormat()
         {
             Assert.Equal("Access Level", LocExtension.GetValue("AccessLevel", "{0}:", LocalizationManager.Instance, "3"));
         }
