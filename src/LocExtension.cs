@@ -38,9 +38,9 @@ namespace SolteRa.Localization
         {
             get
             {
-                if (mTargetObject != null && mTargetObject.Target != null)
+                if (mTargetObject != null && mTargetObject.Target is DependencyObject targetObject)
                 {
-                    if (DesignerProperties.GetIsInDesignMode(mTargetObject.Target as DependencyObject))
+                    if (DesignerProperties.GetIsInDesignMode(targetObject))
                     {
                         return LocalizationManager.Instance;
                     }
@@ -316,9 +316,9 @@ namespace SolteRa.Localization
             }
             catch (Exception e)
             {
-                // The captured exception is never rethrown, so a bad format string or lookup
-                // failure shows as empty text.
+                // A bad format string or lookup failure shows as empty text and is logged.
                 ExceptionDispatchInfo.Capture(e);
+                SolteRaBaseLogger.GetChildDebugLog(LoggerName).ErrorFormat("Key:{0} Ex: {1}", key, e);
                 return string.Empty;
             }
         }
