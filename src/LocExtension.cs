@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using System.Resources;
-using System.Runtime.ExceptionServices;
 using System.Windows;
 using System.Windows.Markup;
 using SolteRa.Core;
@@ -239,8 +238,7 @@ namespace SolteRa.Localization
 
         public static string GetString(string aKey)
         {
-            string[] aParameters = null;
-            var value = GetValue(aKey, null, aParameters);
+            var value = GetValue(aKey, null);
             return value?.ToString();
         }
 
@@ -317,7 +315,6 @@ namespace SolteRa.Localization
             catch (Exception e)
             {
                 // A bad format string or lookup failure shows as empty text and is logged.
-                ExceptionDispatchInfo.Capture(e);
                 SolteRaBaseLogger.GetChildDebugLog(LoggerName).ErrorFormat("Key:{0} Ex: {1}", key, e);
                 return string.Empty;
             }
